@@ -1,0 +1,10 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class StringAggregator : MonoBehaviour
+{
+	public void Main()
+	{
+	}
+}
