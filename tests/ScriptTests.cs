@@ -29,4 +29,13 @@ public class ScriptTests
 		Assert.Equal(new Vector3(0.75f, 1.25f, 1f), neck.transform.position);
 		Assert.Equal(new Vector3(0.6f, 0f, 0.8f), neck.transform.forward);
 	}
+
+	[Fact]
+	public void StringArrayKeepsWhatIsAdded()
+	{
+		StringArray array = new StringArray();
+		array.Add("a");
+		array.AddS("b");
+		Assert.Equal(new object[] { "a", "b" }, array.ToArray());
+	}
 }
