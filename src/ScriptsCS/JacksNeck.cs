@@ -20,10 +20,8 @@ public class JacksNeck : MonoBehaviour
 		Vector3 vector = default(Vector3);
 		float num2 = 0.3f;
 		float x = this.head.position.x;
-		Vector3 position = this.head.position;
-		float y = position.y * num2;
-		Vector3 position2 = this.head.position;
-		vector = new Vector3(x, y, position2.z);
+		float y = this.head.position.y * num2;
+		vector = new Vector3(x, y, this.head.position.z);
 		num = Vector3.Distance(this.head.position, vector) + Vector3.Distance(vector, new Vector3(0f, 0f, 0f));
 		if (this.adjustPosition)
 		{
@@ -33,8 +31,7 @@ public class JacksNeck : MonoBehaviour
 		float x2 = 2f * this.position * this.head.position.x;
 		float y2 = 2f * this.position * (this.head.position.y - num) + num;
 		float num3 = 2f * this.position;
-		Vector3 position3 = this.head.position;
-		vector2 = new Vector3(x2, y2, num3 * position3.z);
+		vector2 = new Vector3(x2, y2, num3 * this.head.position.z);
 		this.transform.LookAt(new Vector3(this.transform.position.x + vector2.x, this.transform.position.y + vector2.y, this.transform.position.z + vector2.z), new Vector3(0f, 0f, 1f));
 	}
 
